@@ -5,9 +5,6 @@ public class ChartboostExample : MonoBehaviour
 {
 	public static ChartboostExample instance;
 
-	public ChartboostExample()
-	{
-	}
 	void Start () 
 	{
 		// Assigned in Start, so instance is null until this object's first frame.
